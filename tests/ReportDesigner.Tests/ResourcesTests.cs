@@ -17,11 +17,6 @@ namespace ReportDesigner.Tests
                 .Where(p => p.PropertyType == typeof(T)).ToArray();
         }
 
-        private static string Text(string name)
-        {
-            return (string)typeof(Resources).GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-        }
-
         [Fact]
         public void EveryTextIsThere()
         {
@@ -33,19 +28,19 @@ namespace ReportDesigner.Tests
         [Fact]
         public void FiltersAreValidAndAcceptTheirDefaultFileNames()
         {
-            foreach (var p in Properties<string>().Where(p => p.Name.Contains("Filter")))
+            var texts = Properties<string>().ToDictionary(p => p.Name, p => (string)p.GetValue(null), StringComparer.OrdinalIgnoreCase);
+            foreach (var filter in texts.Where(t => t.Key.Contains("Filter")))
             {
-                var parts = ((string)p.GetValue(null)).Split('|');
-                Assert.True(parts.Length % 2 == 0 && parts.All(s => s.Trim().Length > 0), p.Name);
+                var parts = filter.Value.Split('|');
+                Assert.True(parts.Length % 2 == 0 && parts.All(s => s.Trim().Length > 0), filter.Key);
             }
-            var pairs = Properties<string>().Where(p => p.Name.EndsWith("FileName"))
-                .Select(p => new[] { p.Name, p.Name.Replace("FileName", "Filter") })
+            var pairs = texts.Keys.Where(n => n.EndsWith("FileName"))
+                .Select(n => new[] { n, n.Replace("FileName", "Filter") })
                 .Concat(new[] { new[] { "DefaultReportNameRdlx", "RdlxFilter" }, new[] { "DefaultReportNameRpx", "SectionReportFilter" } });
             foreach (var pair in pairs)
             {
-                var filter = Properties<string>().Single(p => string.Equals(p.Name, pair[1], StringComparison.OrdinalIgnoreCase));
-                var patterns = ((string)filter.GetValue(null)).Split('|').Where((s, i) => i % 2 == 1).SelectMany(s => s.Split(';'));
-                Assert.Contains("*" + Path.GetExtension(Text(pair[0])), patterns);
+                var patterns = texts[pair[1]].Split('|').Where((s, i) => i % 2 == 1).SelectMany(s => s.Split(';'));
+                Assert.Contains("*" + Path.GetExtension(texts[pair[0]]), patterns);
             }
         }
 
